@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace MyWPFApplication
+{
+    public partial class App : Application
+    {
+    }
+}
