@@ -1,0 +1,19 @@
+namespace ViewModel
+{
+    public class UserViewModel
+    {
+        private string userName;
+
+        public string UserName
+        {
+            get { return this.userName; }
+            set
+            {
+                this.userName = value;
+                this.IsModified = true;
+            }
+        }
+
+        public bool IsModified { get; set; }
+    }
+}
